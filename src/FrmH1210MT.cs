@@ -6,6 +6,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using NnsTextBox;
 using GrapeCity.Win.MultiRow;
 using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.IO;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using Oracle.DataAccess.Client;
@@ -621,9 +623,10 @@ namespace H1210MT
             if (!string.IsNullOrEmpty(strMSG))
             {
                 MessageBox.Show(strMSG, "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // Close inside Load does not stop this method, so the steps below still run after
-                // a failed connection.
+                // Close inside Load does not stop this method, so leave it here: the steps below
+                // would touch the disposed controls.
                 Close();
+                return;
             }
 
             // Copies the enable flags for slots 1 to 24 into Fkey; both arrays need at least 25
@@ -689,6 +692,332 @@ namespace H1210MT
             ModH1210MT_Main.gobjJAN管理.mint04LabelType = ModH1210MT_Main.gint04LabelType;
 
         }
+
+        // ---- 定数 ----
+        public const int フリー = 0;
+        public const int F店舗 = FKeys.F店舗;
+        public const int F検索 = FKeys.F検索;
+        public const int F実行 = FKeys.F実行;
+        public const int F担当 = FKeys.F担当;
+        public const int F設定 = FKeys.F設定;
+        public const int F明細変更 = FKeys.F明細変更;
+        public const int F店ｺﾋﾟｰ = FKeys.F店ｺﾋﾟｰ;
+        public const int F店削除 = FKeys.F店削除;
+        public const int F変更履歴 = FKeys.F変更履歴;
+        public const int F商品参照 = FKeys.F商品参照;
+
+        // ---- 変数 ----
+        private bool[] Fkey = new bool[25];
+        private int mint処理区分;
+        private Control mconCONTROL;
+        private bool mblnChk_Cancel;
+        private bool mblnERR_On;
+        private bool mblnCalledFromMenu;
+        private string mstrCalled;
+        private bool[] mbln有効 = new bool[200];
+        private udt項目Data[] mudt項目Data;
+        private int mintMax_項目;
+        private int mintLastFieldOfMain;
+        private int mintLastFieldOfHatyu;
+        private int mintLastFieldOfSetmf;
+        private int mintLastFieldOfEtc;
+        private int mintLastFieldOfHukin;
+        private int mintLastFieldOfKakaku;
+        private int mintSetmfCount;
+
+        // 初期処理: H1210MT.ini を読む
+        private bool fncStartMain()
+        {
+            try
+            {
+                var dicIni = new Dictionary<string, string>();
+                foreach (string strLine in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "H1210MT.ini")))
+                {
+                    int intPos = strLine.IndexOf('=');
+                    if (intPos > 0)
+                    {
+                        dicIni[strLine.Substring(0, intPos).Trim()] = strLine.Substring(intPos + 1).Trim();
+                    }
+                }
+                Func<string, int> fncInt = strKey => int.Parse(dicIni[strKey]);
+                ModH1210MT_Main.gintIni店舗 = fncInt("店舗");
+                ModH1210MT_Main.gintIni端末 = fncInt("端末");
+                ModH1210MT_Main.glngIni担当者 = fncInt("担当者");
+                ModH1210MT_Main.gintIni担当権限 = fncInt("担当権限");
+                ModH1210MT_Main.gintIni端末Level = fncInt("端末Level");
+                ModH1210MT_Main.gintIni担当Level = fncInt("担当Level");
+                ModH1210MT_Main.gintIni処理店舗 = fncInt("処理店舗");
+                ModH1210MT_Main.gintIniメンテMode = fncInt("メンテMode");
+                ModH1210MT_Main.gintSyohnTenpoLock = fncInt("SyohnTenpoLock");
+                ModH1210MT_Main.gintSYCATA = fncInt("SYCATA");
+                ModH1210MT_Main.gintCD_AutoGet = fncInt("CD_AutoGet");
+                ModH1210MT_Main.gintMultiTax = fncInt("MultiTax");
+                ModH1210MT_Main.gintNmKanaLength = fncInt("NmKanaLength");
+                ModH1210MT_Main.gintUseSname4KikakuFlag = fncInt("UseSname4KikakuFlag");
+                ModH1210MT_Main.gstrKikakuLabel = dicIni["KikakuLabel"].Split(',');
+                ModH1210MT_Main.gintTaxFree = fncInt("TaxFree");
+                ModH1210MT_Main.gblnIsDispGenkaPres = fncInt("IsDispGenkaPres") == 1;
+                ModH1210MT_Main.gint02LabelType = fncInt("02LabelType");
+                ModH1210MT_Main.gint04LabelType = fncInt("04LabelType");
+                ModH1210MT_Main.gstrConnect = dicIni["接続"];
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("設定ファイル H1210MT.ini を読めません。" + Environment.NewLine + ex.Message, "確認", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        // DB接続（渡された接続が開いていればそれを使う）。戻り値: "" または表示するメッセージ
+        private string fncInitDB()
+        {
+            try
+            {
+                ModH1210MT_Main.gobjCommDB.psbOpen(ModH1210MT_Main.gstrConnect);
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return "データベースに接続できません。" + Environment.NewLine + ex.Message;
+            }
+        }
+
+        // 画面定義 H1210MT.xml を mudt項目Data[1..] に読み、画面に反映する
+        private void subXml_画面定義_Read()
+        {
+            var objSerializer = new XmlSerializer(typeof(udt項目Data[]), new XmlRootAttribute("画面定義"));
+            using (var objReader = new StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "H1210MT.xml")))
+            {
+                var objRows = (udt項目Data[])objSerializer.Deserialize(objReader);
+                mintMax_項目 = objRows.Length;
+                mudt項目Data = new udt項目Data[mintMax_項目 + 1];
+                objRows.CopyTo(mudt項目Data, 1);
+            }
+            sub画面項目セット処理();
+        }
+
+        // 処理区分を画面に表示（F5～F8 の色）
+        private void sub処理区分画面設定()
+        {
+            string[] str処理区分 = { "フリー", "新規", "変更", "削除" };
+            if (mint処理区分 == 8)
+            {
+                lbl商品コメント.Text = "照会";
+                lbl商品コメント.BackColor = SystemColors.Control;
+                lbl商品コメント.ForeColor = SystemColors.ControlText;
+            }
+            else
+            {
+                lbl商品コメント.Text = str処理区分[mint処理区分];
+                lbl商品コメント.BackColor = CntFP.mcntFPcolBColor[mint処理区分 + 5];
+                lbl商品コメント.ForeColor = CntFP.mcntFPcolFColor[mint処理区分 + 5];
+            }
+        }
+
+        // Fkey をファンクションパネルに反映
+        private void subFkey_Function()
+        {
+            Array.Copy(Fkey, CntFP.mcntFPintF_FUNC, Fkey.Length);
+            CntFP.cntsubFP_Disp(CntFP.mcntFPintPage);
+        }
+
+        private void TabCon_Draw(object sender, DrawItemEventArgs e)
+        {
+            var objTab = (TabControl)sender;
+            e.Graphics.FillRectangle(e.Index == objTab.SelectedIndex ? Brushes.White : SystemBrushes.Control, e.Bounds);
+            TextRenderer.DrawText(e.Graphics, objTab.TabPages[e.Index].Text, objTab.Font, e.Bounds, objTab.Enabled ? Color.Black : Color.Gray, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        private void FrmH1210MT_Shown(object sender, EventArgs e)
+        {
+            // Mono は Load 内の Close() の後も Shown を起こす
+            if (IsDisposed)
+            {
+                return;
+            }
+            sub画面初期化();
+        }
+
+        private void frmH1210MT_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (mblnCalledFromMenu)
+            {
+                ModH1210MT_Main.gobjCommDB.psbログ出力("終了");
+            }
+            else
+            {
+                ModH1210MT_Main.gobjCommDB.psbClose();
+            }
+        }
+
+        private void FrmH1210MT_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.ShiftKey)
+            {
+                CntFP.cntsubFP_Disp(2);
+                return;
+            }
+            if (e.KeyCode == Keys.Return)
+            {
+                for (Control objControl = ActiveControl; objControl != null; objControl = objControl.Parent)
+                {
+                    if (objControl is GcMultiRow)
+                    {
+                        return;
+                    }
+                }
+                SelectNextControl(ActiveControl, true, true, true, true);
+                e.Handled = true;
+                return;
+            }
+            if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F12)
+            {
+                return;
+            }
+            int intKey = e.KeyCode - Keys.F1 + 1 + (e.Shift ? 12 : 0);
+            if (!Fkey[intKey])
+            {
+                return;
+            }
+            e.Handled = true;
+            switch (intKey)
+            {
+                case 1:     // 終了
+                    Close();
+                    break;
+                case 3:     // 中止
+                    sub画面初期化();
+                    break;
+                case 5:     // フリー
+                case 6:     // 新規
+                case 7:     // 変更
+                case 8:     // 削除
+                    mint処理区分 = intKey - 5;
+                    sub処理区分画面設定();
+                    break;
+            }
+        }
+
+        private void FrmH1210MT_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.ShiftKey)
+            {
+                CntFP.cntsubFP_Disp(1);
+            }
+        }
+
+        // 商品コード入力で明細タブと中止を有効にする
+        private void txt商品_LostFocus(object sender, EventArgs e)
+        {
+            if (mblnChk_Cancel || txt商品.Text.Trim() == "")
+            {
+                return;
+            }
+            Tab商品.Enabled = true;
+            Fkey[FKeys.F3] = true;
+            subFkey_Function();
+        }
+
+        // コピー先店舗数（intDefTenpo 以外の店舗数）を表示して返す
+        private int Fncコピー先店舗数(int intDefTenpo)
+        {
+            object[] objRow = ModH1210MT_Main.gobjCommDB.fncGetRow("SELECT COUNT(*) FROM TENPO WHERE TENPO_CD <> :p0", intDefTenpo);
+            int intCount = Convert.ToInt32(objRow[0]);
+            lblCopyTenpo.Text = "コピー先店舗数：" + intCount;
+            return intCount;
+        }
+
+        // 税分類 → (名称, 税率)。数字でない・未登録は Nothing
+        private object[] fnc税分類取得(string strCD)
+        {
+            int intCD;
+            return int.TryParse(strCD, out intCD) ? ModH1210MT_Main.gobjCommDB.fncGetRow("SELECT ZEI_NM, ZEIRITU FROM ZEIBUNRUI WHERE ZEI_CD = :p0", intCD) : null;
+        }
+
+        // 税込⇔税抜の再計算（税は切捨て）。blnFrom税込: 入力が税込
+        private void sub税計算(NnsTextBox.NnsTextBox txtFrom, NnsTextBox.NnsTextBox txtTo, NnsTextBox.NnsTextBox txt税分類, bool blnFrom税込)
+        {
+            long lng金額;
+            object[] objRow = fnc税分類取得(txt税分類.Text);
+            if (objRow == null || !long.TryParse(txtFrom.Text, out lng金額))
+            {
+                txtTo.Text = "";
+                return;
+            }
+            decimal dec税率 = Convert.ToDecimal(objRow[1]);
+            txtTo.Text = (blnFrom税込 ? lng金額 - Math.Floor(lng金額 * dec税率 / (100 + dec税率)) : lng金額 + Math.Floor(lng金額 * dec税率 / 100)).ToString();
+        }
+
+        private void sub税分類表示(NnsTextBox.NnsTextBox txt税分類, Label lbl名称, Label lbl税率)
+        {
+            object[] objRow = fnc税分類取得(txt税分類.Text);
+            lbl名称.Text = objRow == null ? "" : objRow[0].ToString();
+            lbl税率.Text = objRow == null ? "" : Convert.ToDecimal(objRow[1]).ToString("0.##") + "%";
+        }
+
+        private void sub仕入先名表示(NnsTextBox.NnsTextBox txt仕入先, NnsTextBox.NnsTextBox txt仕入先名)
+        {
+            int intCD;
+            object[] objRow = int.TryParse(txt仕入先.Text, out intCD) ? ModH1210MT_Main.gobjCommDB.fncGetRow("SELECT SIIRE_NM FROM SIIRE WHERE SIIRE_CD = :p0", intCD) : null;
+            txt仕入先名.Text = objRow == null ? "" : objRow[0].ToString();
+        }
+
+        private void txt税込売価2_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税込売価2_1, txt税抜売価2_1, txt税分類2_1_売価, true);
+        private void txt税抜売価2_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜売価2_1, txt税込売価2_1, txt税分類2_1_売価, false);
+        private void txt税込売価2_2_LostFocus(object sender, EventArgs e) => sub税計算(txt税込売価2_2, txt税抜売価2_2, txt税分類2_2_売価, true);
+        private void txt税抜売価2_2_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜売価2_2, txt税込売価2_2, txt税分類2_2_売価, false);
+        private void txt税込原価2_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税込原価2_1, txt税抜原価2_1, txt税分類2_1_原価, true);
+        private void txt税抜原価2_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜原価2_1, txt税込原価2_1, txt税分類2_1_原価, false);
+        private void txt税込売価3_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税込売価3_1, txt税抜売価3_1, txt税分類3_1_売価, true);
+        private void txt税抜売価3_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜売価3_1, txt税込売価3_1, txt税分類3_1_売価, false);
+        private void txt税込売価3_2_LostFocus(object sender, EventArgs e) => sub税計算(txt税込売価3_2, txt税抜売価3_2, txt税分類3_2_売価, true);
+        private void txt税抜売価3_2_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜売価3_2, txt税込売価3_2, txt税分類3_2_売価, false);
+        private void txt税込原価3_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税込原価3_1, txt税抜原価3_1, txt税分類3_1_原価, true);
+        private void txt税抜原価1_3_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜原価3_1, txt税込原価3_1, txt税分類3_1_原価, false);
+        private void txt税分類2_1_売価_LostFocus(object sender, EventArgs e) => sub税分類表示(txt税分類2_1_売価, lbl税分類名称2_1_売価, lbl税率2_1_売価);
+        private void txt税分類3_1_売価_LostFocus(object sender, EventArgs e) => sub税分類表示(txt税分類3_1_売価, lbl税分類名称3_1_売価, lbl税率3_1_売価);
+        private void txt仕入先２_LostFocus(object sender, EventArgs e) => sub仕入先名表示(txt仕入先2, txt仕入先名2);
+        private void txt仕入先３_LostFocus(object sender, EventArgs e) => sub仕入先名表示(txt仕入先3, txt仕入先名3);
     }
 
+    // 画面定義 XML の 1 行
+    public class udt項目Data
+    {
+        [XmlAttribute] public string mstrName;
+        [XmlAttribute] public int mintLine;
+        [XmlAttribute] public int mintPos1;
+        [XmlAttribute] public int mintPos2;
+        [XmlAttribute] public int mintPos3;
+        [XmlAttribute] public int mintIndex;
+        [XmlAttribute] public int mintLevel;
+        [XmlAttribute] public int mintTabStop;
+        [XmlAttribute] public int mintTag;
+        [XmlAttribute] public string mstrMemo2;
+    }
+
+    // ファンクションキーの番号（Fkey の添字）
+    public static class FKeys
+    {
+        public const int F0 = 0;
+        public const int F2 = 2;
+        public const int F3 = 3;
+        public const int F4 = 4;
+        public const int F5 = 5;
+        public const int F6 = 6;
+        public const int F7 = 7;
+        public const int F8 = 8;
+        public const int F9 = 9;
+        public const int F店舗 = 10;
+        public const int F検索 = 11;
+        public const int F実行 = 12;
+        public const int F担当 = 13;
+        public const int F印刷 = 16;
+        public const int F設定 = 17;
+        public const int F明細変更 = 18;
+        public const int F店ｺﾋﾟｰ = 19;
+        public const int F店削除 = 20;
+        public const int F変更履歴 = 21;
+        public const int F商品参照 = 23;
+    }
 }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using Microsoft.VisualBasic;
 using Oracle.DataAccess.Client;
-using Oracle.DataAccess.Types;
 
 namespace H1210MT
 {
@@ -156,7 +155,7 @@ namespace H1210MT
                                     lbl商品.Left = ArrVar[index].mintPos1;
                                     txt商品.Left = ArrVar[index].mintPos2;
                                     lbl商品コメント.Left = ArrVar[index].mintPos3;
-                                    lbl商品.TabIndex = ArrVar[index].mintIndex;
+                                    txt商品.TabIndex = ArrVar[index].mintIndex;
                                     txt商品.TabStop = ArrVar[index].mintTabStop != 0;
                                     txt商品.Tag = ArrVar[index].mintTag;
                                     ModH1210MT_Main.gobjSyohn.mbln有効[i] = true;
@@ -1406,10 +1405,9 @@ namespace H1210MT
                             txt仕入先2.Tag = ArrVar[index].mintTag;
                             ModH1210MT_Main.gobjSyohn.mbln有効[41] = true;
                             mbln有効[i] = true;
-                            // The _0 box for supplier 2 is offset by the named constant F検索. Rows
-                            // 41 and 47 to 49 use a fixed offset of 6 instead. Example: row 47
-                            // with mintIndex 30 puts txt仕入先3_0 at 36.
-                            txt仕入先2_0.TabIndex = ArrVar[index].mintIndex + F検索;
+                            // The _0 box sits 6 tab stops after the row's index, as in rows 41
+                            // and 47 to 49. Example: row 47 with mintIndex 30 puts txt仕入先3_0 at 36.
+                            txt仕入先2_0.TabIndex = ArrVar[index].mintIndex + 6;
                             txt仕入先2_0.TabStop = ArrVar[index].mintTabStop != 0;
                             txt仕入先2_0.Tag = ArrVar[index].mintTag;
                             break;
@@ -1439,7 +1437,7 @@ namespace H1210MT
                             txt仕入単品CD2.Tag = ArrVar[index].mintTag;
                             ModH1210MT_Main.gobjEoscd.mbln有効[5] = true;
                             mbln有効[i] = true;
-                            txt仕入単品CD2_0.TabIndex = ArrVar[index].mintIndex + F検索;
+                            txt仕入単品CD2_0.TabIndex = ArrVar[index].mintIndex + 6;
                             txt仕入単品CD2_0.TabStop = ArrVar[index].mintTabStop != 0;
                             txt仕入単品CD2_0.Tag = ArrVar[index].mintTag;
                             break;
@@ -2550,8 +2548,7 @@ namespace H1210MT
                                     {
                                         lbl原価.Visible = true;
                                         txt原価.Visible = true;
-                                        // Row 75 does not set its caption text, so lbl原価 keeps the
-                                        // designer text.
+                                        lbl原価.Text = ArrVar[index].mstrName;
                                         lbl原価.Top = ArrVar[index].mintLine;
                                         txt原価.Top = ArrVar[index].mintLine;
                                         lbl原価.Left = ArrVar[index].mintPos1;
