@@ -910,7 +910,7 @@ namespace H1210MT
         // 商品コード入力で明細タブと中止を有効にする
         private void txt商品_LostFocus(object sender, EventArgs e)
         {
-            if (mblnChk_Cancel || txt商品.Text.Trim() == "")
+            if (txt商品.Text.Trim() == "")
             {
                 return;
             }
