@@ -10,11 +10,11 @@ namespace H1210MT
     /// </summary>
     public class cntFP : UserControl
     {
-        public bool[] mcntFPintF_FUNC = new bool[25];
-        public string[] mcntFPstrL_NAME = new string[25];
-        public string[] mcntFPstrB_NAME = new string[25];
-        public Color[] mcntFPcolBColor = new Color[25];
-        public Color[] mcntFPcolFColor = new Color[25];
+        public bool[] mcntFPintF_FUNC;
+        public string[] mcntFPstrL_NAME;
+        public string[] mcntFPstrB_NAME;
+        public Color[] mcntFPcolBColor;
+        public Color[] mcntFPcolFColor;
         public int mcntFPintPage = 1;
         public event KeyEventHandler mcntFPKeyClick;
         private readonly Button[] mbtnF = new Button[13];

@@ -9,7 +9,7 @@ namespace H1210MT
     /// </summary>
     public class cntHP : UserControl
     {
-        public string[] mcntHP_NAME = new string[9];
+        public string[] mcntHP_NAME;
         private readonly Label[] mlblHP = new Label[9];
 
         public cntHP()
