@@ -928,11 +928,17 @@ namespace H1210MT
             return intCount;
         }
 
-        // 税分類 → (名称, 税率)。数字でない・未登録は Nothing
-        private object[] fnc税分類取得(string strCD)
+        // コードで 1 行を引く。数字でない・未登録は Nothing
+        private object[] fncコード取得(string strSQL, string strCD)
         {
             int intCD;
-            return int.TryParse(strCD, out intCD) ? ModH1210MT_Main.gobjCommDB.fncGetRow("SELECT ZEI_NM, ZEIRITU FROM ZEIBUNRUI WHERE ZEI_CD = :p0", intCD) : null;
+            return int.TryParse(strCD, out intCD) ? ModH1210MT_Main.gobjCommDB.fncGetRow(strSQL, intCD) : null;
+        }
+
+        // 税分類 → (名称, 税率)
+        private object[] fnc税分類取得(string strCD)
+        {
+            return fncコード取得("SELECT ZEI_NM, ZEIRITU FROM ZEIBUNRUI WHERE ZEI_CD = :p0", strCD);
         }
 
         // 税込⇔税抜の再計算（税は切捨て）。blnFrom税込: 入力が税込
@@ -958,8 +964,7 @@ namespace H1210MT
 
         private void sub仕入先名表示(NnsTextBox.NnsTextBox txt仕入先, NnsTextBox.NnsTextBox txt仕入先名)
         {
-            int intCD;
-            object[] objRow = int.TryParse(txt仕入先.Text, out intCD) ? ModH1210MT_Main.gobjCommDB.fncGetRow("SELECT SIIRE_NM FROM SIIRE WHERE SIIRE_CD = :p0", intCD) : null;
+            object[] objRow = fncコード取得("SELECT SIIRE_NM FROM SIIRE WHERE SIIRE_CD = :p0", txt仕入先.Text);
             txt仕入先名.Text = objRow == null ? "" : objRow[0].ToString();
         }
 
