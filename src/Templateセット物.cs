@@ -1,4 +1,5 @@
 // Layout of the set-item (セット物) grid: one row per item of the set, with a delete check box.
+using System.Drawing;
 using GrapeCity.Win.MultiRow;
 
 namespace H1210MT
@@ -7,12 +8,12 @@ namespace H1210MT
     {
         public Templateセット物()
         {
-            Cells.Add(new TextBoxCell("商品コード", 110));
-            Cells.Add(new TextBoxCell("商品名称", 220));
-            Cells.Add(new TextBoxCell("数量", 60));
-            Cells.Add(new TextBoxCell("原単価", 90));
-            Cells.Add(new TextBoxCell("売単価", 90));
-            Cells.Add(new CheckBoxCell("削除", 40));
+            Row.Cells.Add(new TextBoxCell { Name = "商品コード", Size = new Size(110, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "商品名称", Size = new Size(220, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "数量", Size = new Size(60, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "原単価", Size = new Size(90, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "売単価", Size = new Size(90, 21) });
+            Row.Cells.Add(new CheckBoxCell { Name = "削除", Size = new Size(40, 21) });
         }
     }
 }

@@ -1,4 +1,5 @@
 // Layout of the 価格 (price) grid with cost columns, 738 px wide: one row per store.
+using System.Drawing;
 using GrapeCity.Win.MultiRow;
 
 namespace H1210MT
@@ -7,13 +8,13 @@ namespace H1210MT
     {
         public Template売価1()
         {
-            Cells.Add(new TextBoxCell("店舗", 50));
-            Cells.Add(new TextBoxCell("店舗名", 175));
-            Cells.Add(new TextBoxCell("税込売価", 102));
-            Cells.Add(new TextBoxCell("税抜売価", 102));
-            Cells.Add(new TextBoxCell("税込原価", 102));
-            Cells.Add(new TextBoxCell("税抜原価", 102));
-            Cells.Add(new TextBoxCell("特売価", 102));
+            Row.Cells.Add(new TextBoxCell { Name = "店舗", Size = new Size(50, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "店舗名", Size = new Size(175, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "税込売価", Size = new Size(102, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "税抜売価", Size = new Size(102, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "税込原価", Size = new Size(102, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "税抜原価", Size = new Size(102, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "特売価", Size = new Size(102, 21) });
         }
     }
 }

@@ -1,4 +1,5 @@
 // Layout of the narrower 価格 (price) grid without cost columns, 518 px wide: one row per store.
+using System.Drawing;
 using GrapeCity.Win.MultiRow;
 
 namespace H1210MT
@@ -7,10 +8,10 @@ namespace H1210MT
     {
         public Template売価SUB()
         {
-            Cells.Add(new TextBoxCell("店舗", 50));
-            Cells.Add(new TextBoxCell("店舗名", 175));
-            Cells.Add(new TextBoxCell("税込売価", 145));
-            Cells.Add(new TextBoxCell("税抜売価", 145));
+            Row.Cells.Add(new TextBoxCell { Name = "店舗", Size = new Size(50, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "店舗名", Size = new Size(175, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "税込売価", Size = new Size(145, 21) });
+            Row.Cells.Add(new TextBoxCell { Name = "税抜売価", Size = new Size(145, 21) });
         }
     }
 }

@@ -39,7 +39,7 @@ namespace clsCommDB
             var objCommand = new OracleCommand(strSQL, mobjConnection);
             for (int i = 0; i < objValues.Length; i++)
             {
-                objCommand.AddParameter(new OracleParameter("p" + i, objValues[i]));
+                objCommand.Parameters.Add(new OracleParameter("p" + i, objValues[i]));
             }
             using (OracleDataReader objReader = objCommand.ExecuteReader())
             {

@@ -42,7 +42,7 @@ namespace GrapeCity.Win.MultiRow
                 mobjTemplate = value;
                 Columns.Clear();
                 if (value == null) return;
-                foreach (TemplateCell objCell in value.Cells) Columns.Add(objCell.CreateColumn());
+                foreach (TemplateCell objCell in value.Row.Cells) Columns.Add(objCell.CreateColumn());
             }
         }
 

@@ -1,27 +1,27 @@
 // Stand-in for the GrapeCity MultiRow grid, written for this project: only the members that
-// H1210MT calls. A Template is the list of cells a GcMultiRow shows, one column per cell.
+// H1210MT calls. A Template is the row of cells a GcMultiRow shows, one column per cell.
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace GrapeCity.Win.MultiRow
 {
     public class Template
     {
+        public Row Row { get; } = new Row();
+    }
+
+    public class Row
+    {
         public List<TemplateCell> Cells { get; } = new List<TemplateCell>();
     }
 
-    // A cell of a template: its name (also the column header caption) and width in pixels.
+    // A cell of a template: its name (also the column header caption) and size; its width is the column's.
     public abstract class TemplateCell
     {
-        protected TemplateCell(string name, int width)
-        {
-            Name = name;
-            Width = width;
-        }
+        public string Name { get; set; }
 
-        public string Name { get; }
-
-        public int Width { get; }
+        public Size Size { get; set; }
 
         internal abstract DataGridViewColumn NewColumn();
 
@@ -30,22 +30,18 @@ namespace GrapeCity.Win.MultiRow
             DataGridViewColumn objColumn = NewColumn();
             objColumn.Name = Name;
             objColumn.HeaderText = Name;
-            objColumn.Width = Width;
+            objColumn.Width = Size.Width;
             return objColumn;
         }
     }
 
     public class TextBoxCell : TemplateCell
     {
-        public TextBoxCell(string name, int width) : base(name, width) { }
-
         internal override DataGridViewColumn NewColumn() => new DataGridViewTextBoxColumn();
     }
 
     public class CheckBoxCell : TemplateCell
     {
-        public CheckBoxCell(string name, int width) : base(name, width) { }
-
         internal override DataGridViewColumn NewColumn() => new DataGridViewCheckBoxColumn();
     }
 }

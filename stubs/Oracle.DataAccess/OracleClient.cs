@@ -39,11 +39,28 @@ namespace Oracle.DataAccess.Client
         public OracleCommand(string strSQL, OracleConnection objConnection)
         {
             mobjCommand = new NpgsqlCommand(strSQL, objConnection.mobjConnection);
+            Parameters = new OracleParameterCollection(mobjCommand.Parameters);
         }
 
-        public void AddParameter(OracleParameter objParameter) => mobjCommand.Parameters.Add(objParameter.mobjParameter);
+        public OracleParameterCollection Parameters { get; }
 
         public OracleDataReader ExecuteReader() => new OracleDataReader(mobjCommand.ExecuteReader());
+    }
+
+    public class OracleParameterCollection
+    {
+        private readonly NpgsqlParameterCollection mobjParameters;
+
+        internal OracleParameterCollection(NpgsqlParameterCollection objParameters)
+        {
+            mobjParameters = objParameters;
+        }
+
+        public OracleParameter Add(OracleParameter objParameter)
+        {
+            mobjParameters.Add(objParameter.mobjParameter);
+            return objParameter;
+        }
     }
 
     public class OracleDataReader : System.IDisposable
