@@ -845,10 +845,6 @@ namespace H1210MT
             {
                 ModH1210MT_Main.gobjCommDB.psbログ出力("終了");
             }
-            else
-            {
-                ModH1210MT_Main.gobjCommDB.psbClose();
-            }
         }
 
         private void FrmH1210MT_KeyDown(object sender, KeyEventArgs e)

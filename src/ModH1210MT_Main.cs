@@ -75,6 +75,8 @@ namespace H1210MT
         {
             Application.EnableVisualStyles();
             Application.Run(new FrmH1210MT());
+            // 自分で開いた接続は画面が消えてから閉じる（閉じる間もフォーカスのある項目の LostFocus が走る）
+            gobjCommDB.psbClose();
         }
     }
 }

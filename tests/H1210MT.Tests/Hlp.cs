@@ -86,6 +86,7 @@ namespace H1210MT.Tests
         public static FrmH1210MT fncOpen(params string[] strSettings)
         {
             subIni(strSettings);
+            ModH1210MT_Main.gobjCommDB?.psbClose();   // 前の画面の接続（Main なら画面が消えてから閉じる）
             ModH1210MT_Main.gobjCommDB = null;
             FrmH1210MT objForm = null;
             Ui(() =>

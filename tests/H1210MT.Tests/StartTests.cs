@@ -1,6 +1,7 @@
-// Issue 2: start, DB unreachable, settings missing, opened by a menu.
+// Issue 2: start, DB unreachable, settings missing, opened by a menu; issue 9: closing with the focus in a look-up box.
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using H1210MT;
 using Xunit;
@@ -63,6 +64,50 @@ namespace H1210MT.Tests
             Assert.Matches(@"^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d H1210MT 起動$", strLines[0]);
             Assert.EndsWith(" H1210MT 終了", strLines[1]);
             Assert.Equal(System.Data.ConnectionState.Open, objConnection.State);
+        }
+
+        [Fact]
+        public void 仕入先2にフォーカスのまま閉じる_例外なく自分の接続を閉じる()
+        {
+            Hlp.subIni();
+            ModH1210MT_Main.gobjCommDB = null;
+            Exception objError = null;
+            bool blnFocused = false;
+            Hlp.Ui(() =>
+            {
+                System.Threading.ThreadExceptionEventHandler objHandler = (s, e) => objError = e.Exception;
+                Application.ThreadException += objHandler;
+                var objTimer = new Timer { Interval = 500 };
+                objTimer.Tick += (s, e) =>
+                {
+                    objTimer.Dispose();
+                    var objForm = Application.OpenForms.OfType<FrmH1210MT>().Last();
+                    try
+                    {
+                        var txt仕入先2 = Hlp.Get<TextBox>(objForm, "txt仕入先2");
+                        Hlp.Get<TextBox>(objForm, "txt商品").Text = "4901234567890";
+                        Hlp.Get<TextBox>(objForm, "txt商品").Focus();
+                        Application.DoEvents();
+                        Hlp.Get<TextBox>(objForm, "txt店舗").Focus();   // 商品コードを離れてタブが有効になる
+                        Application.DoEvents();
+                        Hlp.Get<TabControl>(objForm, "Tab商品").SelectedIndex = 1;
+                        txt仕入先2.Focus();
+                        txt仕入先2.Text = "200";
+                        Application.DoEvents();
+                        blnFocused = txt仕入先2.Focused;
+                    }
+                    finally
+                    {
+                        objForm.Close();
+                    }
+                };
+                objTimer.Start();
+                ModH1210MT_Main.Main();
+                Application.ThreadException -= objHandler;
+            });
+            Assert.True(blnFocused);
+            Assert.Null(objError);
+            Assert.Equal(System.Data.ConnectionState.Closed, ModH1210MT_Main.gobjCommDB.mobjConnection.State);
         }
     }
 
