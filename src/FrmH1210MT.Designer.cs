@@ -1628,9 +1628,9 @@ namespace H1210MT
             subAdd(lblCopyTenpo = new Label(), this, 0, 104, 200);
             lblCopyTenpo.BorderStyle = BorderStyle.FixedSingle;
             subAdd(lbl削除日 = new Label(), this, 0, 0, 110);
-            subAdd(lbl商品 = new Label(), this, 0, 0, 110);
+            subAdd(lbl商品 = new Label(), this, 0, 0, 80);
             subAdd(lbl商品コメント = new Label(), this, 0, 0, 200);
-            subAdd(lbl店舗 = new Label(), this, 0, 0, 110);
+            subAdd(lbl店舗 = new Label(), this, 0, 0, 80);
             subAdd(lbl店舗名 = new Label(), this, 0, 0, 110);
             lbl店舗名.BorderStyle = BorderStyle.FixedSingle;
             subAdd(lbl最終買上日 = new Label(), this, 0, 0, 110);

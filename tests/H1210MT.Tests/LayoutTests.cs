@@ -1,4 +1,4 @@
-// Issue 5: the rules of sub画面項目セット処理 and sub画面初期化, and the three mended slips.
+// Issue 5: the rules of sub画面項目セット処理 and sub画面初期化, and the three mended slips; issue 8: top captions.
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using H1210MT;
@@ -93,6 +93,19 @@ namespace H1210MT.Tests
             Label lblTaxOFF = Hlp.Get<Label>(objForm, "lblTaxOFF");
             Label lblTAXOn = Hlp.Get<Label>(objForm, "lblTAXOn");
             Assert.Equal(new[] { 22, 124, 22, 218 }, new[] { lblTaxOFF.Top, lblTaxOFF.Left, lblTAXOn.Top, lblTAXOn.Left });
+            Hlp.subClose(objForm);
+        }
+
+        [Fact]
+        public void 店舗と商品_見出しが入力欄に重ならない()
+        {
+            FrmH1210MT objForm = Hlp.fncOpen();
+            foreach (string str項目 in new[] { "店舗", "商品" })
+            {
+                var lbl見出し = Hlp.Get<Label>(objForm, "lbl" + str項目);
+                Assert.True(lbl見出し.Visible);
+                Assert.False(lbl見出し.Bounds.IntersectsWith(Hlp.Get<Control>(objForm, "txt" + str項目).Bounds), str項目);
+            }
             Hlp.subClose(objForm);
         }
 
