@@ -52,6 +52,9 @@ namespace H1210MT.Tests
                     }
                 };
                 objTimer.Start();
+                // Mono は Load の例外を ThreadException で知らせて続ける
+                ThreadExceptionEventHandler objHandler = (s, e) => objError = objError ?? e.Exception;
+                Application.ThreadException += objHandler;
                 try
                 {
                     objAction();
@@ -60,6 +63,7 @@ namespace H1210MT.Tests
                 {
                     objError = ex;
                 }
+                Application.ThreadException -= objHandler;
                 objTimer.Dispose();
                 objDone.Set();
             });

@@ -25,14 +25,9 @@ namespace H1210MT.Tests
         [Fact]
         public void DB接続不可_警告を出して画面を閉じる()
         {
-            Exception objError = null;
-            System.Threading.ThreadExceptionEventHandler objHandler = (s, e) => objError = e.Exception;
-            Hlp.Ui(() => Application.ThreadException += objHandler);
             FrmH1210MT objForm = Hlp.fncOpen("接続=Host=127.0.0.1;Port=1;Database=h1210mt;Username=h1210mt;Password=h1210mt;Timeout=2");
-            Hlp.Ui(() => Application.ThreadException -= objHandler);
             Assert.Contains("データベースに接続できません。", Hlp.gstrMessage);
             Assert.True(objForm.IsDisposed);
-            Assert.Null(objError);   // 閉じた画面の部品に触れない
             Hlp.subClose(objForm);
         }
 
