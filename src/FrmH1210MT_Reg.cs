@@ -20,10 +20,10 @@ namespace H1210MT
         {
             // Left edge of the last shown tax-included customer price box (pos2). If no such row
             // is shown it stays 0, and lblTaxOFF is then left as designed.
-            int double_tmp_税込売価_左位置 = 0;
+            int intTmp税込売価_左位置 = 0;
             // Same for the tax-excluded "S" boxes (pos3). A value of 0 leaves lblTAXOn as
             // designed.
-            int double_tmp_税抜売価_左位置 = 0;
+            int intTmp税抜売価_左位置 = 0;
             // 999 is a start value above any row line, so the first shown customer price row
             // always replaces it. It ends as the smallest, that is topmost, Top among the shown
             // price rows.
@@ -3404,7 +3404,7 @@ namespace H1210MT
 
                                     // Each shown tax-included row overwrites this, so the last one
                                     // shown, the highest row number, sets the caption's left edge.
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3447,7 +3447,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3485,7 +3485,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3522,7 +3522,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3559,7 +3559,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3596,7 +3596,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3633,7 +3633,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3670,7 +3670,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3707,7 +3707,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3744,7 +3744,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3781,7 +3781,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3818,7 +3818,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3855,7 +3855,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3892,7 +3892,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -3929,7 +3929,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -3966,7 +3966,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -4003,7 +4003,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -4040,7 +4040,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -4077,7 +4077,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税込売価_左位置 = ArrVar[index].mintPos2;
+                                    intTmp税込売価_左位置 = ArrVar[index].mintPos2;
                                 }
                             }
 
@@ -4114,7 +4114,7 @@ namespace H1210MT
                                         intTmp最終行 = ArrVar[index].mintLine;
                                     }
 
-                                    double_tmp_税抜売価_左位置 = ArrVar[index].mintPos3;
+                                    intTmp税抜売価_左位置 = ArrVar[index].mintPos3;
                                 }
                             }
 
@@ -5065,21 +5065,21 @@ namespace H1210MT
 
             // Shown only if at least one tax-included customer price row was shown. Otherwise
             // lblTaxOFF is not touched here.
-            if (double_tmp_税込売価_左位置 > 0)
+            if (intTmp税込売価_左位置 > 0)
             {
                 lblTaxOFF.Visible = true;
                 // 24 above the topmost shown price row. Example: rows at 300, 324 and 348 give
                 // intTmp最終行 300 and a Top of 276.
                 lblTaxOFF.Top = intTmp最終行 - 24;
-                lblTaxOFF.Left = double_tmp_税込売価_左位置;
+                lblTaxOFF.Left = intTmp税込売価_左位置;
             }
 
             // Same rule for the tax-excluded column caption, keyed on any shown S row.
-            if (double_tmp_税抜売価_左位置 > 0)
+            if (intTmp税抜売価_左位置 > 0)
             {
                 lblTAXOn.Visible = true;
                 lblTAXOn.Top = intTmp最終行 - 24;
-                lblTAXOn.Left = double_tmp_税抜売価_左位置;
+                lblTAXOn.Left = intTmp税抜売価_左位置;
             }
         }
     }
