@@ -43,7 +43,7 @@ namespace H1210MT
 
             set
             {
-                var eventHandler = new EventHandler(txt税抜原価1_3_LostFocus);
+                var eventHandler = new EventHandler(txt税抜原価3_1_LostFocus);
                 if (_txt税抜原価3_1 != null)
                 {
                     _txt税抜原価3_1.LostFocus -= eventHandler;
@@ -742,7 +742,7 @@ namespace H1210MT
 
             set
             {
-                var eventHandler = new EventHandler(txt仕入先３_LostFocus);
+                var eventHandler = new EventHandler(txt仕入先3_LostFocus);
                 if (_txt仕入先3 != null)
                 {
                     _txt仕入先3.LostFocus -= eventHandler;
@@ -804,7 +804,7 @@ namespace H1210MT
 
             set
             {
-                var eventHandler = new EventHandler(txt仕入先２_LostFocus);
+                var eventHandler = new EventHandler(txt仕入先2_LostFocus);
                 if (_txt仕入先2 != null)
                 {
                     _txt仕入先2.LostFocus -= eventHandler;

@@ -975,11 +975,11 @@ namespace H1210MT
         private void txt税込売価3_2_LostFocus(object sender, EventArgs e) => sub税計算(txt税込売価3_2, txt税抜売価3_2, txt税分類3_2_売価, true);
         private void txt税抜売価3_2_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜売価3_2, txt税込売価3_2, txt税分類3_2_売価, false);
         private void txt税込原価3_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税込原価3_1, txt税抜原価3_1, txt税分類3_1_原価, true);
-        private void txt税抜原価1_3_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜原価3_1, txt税込原価3_1, txt税分類3_1_原価, false);
+        private void txt税抜原価3_1_LostFocus(object sender, EventArgs e) => sub税計算(txt税抜原価3_1, txt税込原価3_1, txt税分類3_1_原価, false);
         private void txt税分類2_1_売価_LostFocus(object sender, EventArgs e) => sub税分類表示(txt税分類2_1_売価, lbl税分類名称2_1_売価, lbl税率2_1_売価);
         private void txt税分類3_1_売価_LostFocus(object sender, EventArgs e) => sub税分類表示(txt税分類3_1_売価, lbl税分類名称3_1_売価, lbl税率3_1_売価);
-        private void txt仕入先２_LostFocus(object sender, EventArgs e) => sub仕入先名表示(txt仕入先2, txt仕入先名2);
-        private void txt仕入先３_LostFocus(object sender, EventArgs e) => sub仕入先名表示(txt仕入先3, txt仕入先名3);
+        private void txt仕入先2_LostFocus(object sender, EventArgs e) => sub仕入先名表示(txt仕入先2, txt仕入先名2);
+        private void txt仕入先3_LostFocus(object sender, EventArgs e) => sub仕入先名表示(txt仕入先3, txt仕入先名3);
     }
 
     // 画面定義 XML の 1 行
