@@ -16,7 +16,7 @@ namespace H1210MT
             if (mint処理区分 == 1 && ModH1210MT_Main.gintCD_AutoGet != 0)
             {
                 // subFkey_Function must follow each flag change to apply the F2 state.
-                Fkey[2] = true;
+                Fkey[FKeys.F2] = true;
                 subFkey_Function();
             }
 
@@ -28,7 +28,7 @@ namespace H1210MT
         /// </summary>
         void txtサブ商品_GotFocus(System.Object sender, System.EventArgs e)
         {
-            Fkey[2] = false;
+            Fkey[FKeys.F2] = false;
             subFkey_Function();
 
         }

@@ -810,8 +810,8 @@ namespace H1210MT
             else
             {
                 lbl商品コメント.Text = str処理区分[mint処理区分];
-                lbl商品コメント.BackColor = CntFP.mcntFPcolBColor[mint処理区分 + 5];
-                lbl商品コメント.ForeColor = CntFP.mcntFPcolFColor[mint処理区分 + 5];
+                lbl商品コメント.BackColor = CntFP.mcntFPcolBColor[mint処理区分 + FKeys.F5];
+                lbl商品コメント.ForeColor = CntFP.mcntFPcolFColor[mint処理区分 + FKeys.F5];
             }
         }
 
@@ -882,14 +882,14 @@ namespace H1210MT
                 case 1:     // 終了
                     Close();
                     break;
-                case 3:     // 中止
+                case FKeys.F3: // 中止
                     sub画面初期化();
                     break;
-                case 5:     // フリー
-                case 6:     // 新規
-                case 7:     // 変更
-                case 8:     // 削除
-                    mint処理区分 = intKey - 5;
+                case FKeys.F5: // フリー
+                case FKeys.F6: // 新規
+                case FKeys.F7: // 変更
+                case FKeys.F8: // 削除
+                    mint処理区分 = intKey - FKeys.F5;
                     sub処理区分画面設定();
                     break;
             }
