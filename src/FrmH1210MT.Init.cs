@@ -332,11 +332,10 @@ namespace H1210MT
 			this.txt商品名売価.Text = string.Empty;
 			this.txt部門名売価.Text = string.Empty;
 
-			int intSYCATA = ModH1210MT_Main.gintSYCATA;
-			switch (intSYCATA)
+			switch (ModH1210MT_Main.gintSYCATA)
 			{
 				case 1:
-					Mrs売価.Template = (GrapeCity.Win.MultiRow.Template)Template売価Sub;
+					Mrs売価.Template = Template売価Sub;
 					Mrs売価.Width = 518;
 					txtSYCATA_1.Text = "";
 					txtSYCATA_2.Text = "";
@@ -351,7 +350,7 @@ namespace H1210MT
 					PnlSYCAST.Visible = true;
 					break;
 				default:
-					Mrs売価.Template = (GrapeCity.Win.MultiRow.Template)Template売価1;
+					Mrs売価.Template = Template売価1;
 					Mrs売価.Width = 738;
 					PnlSYCAST.Visible = false;
 					break;
@@ -577,7 +576,7 @@ namespace H1210MT
 				switch (ModH1210MT_Main.gintSYCATA)
 				{
 					case 1:
-						Mrs売価.Template = (GrapeCity.Win.MultiRow.Template)Template売価Sub;
+						Mrs売価.Template = Template売価Sub;
 						Mrs売価.Width = 518;
 						txtSYCATA_1.ReadOnly = true;
 						txtSYCATA_2.ReadOnly = true;
@@ -592,7 +591,7 @@ namespace H1210MT
 						PnlSYCAST.Visible = true;
 						break;
 					default:
-						Mrs売価.Template = (GrapeCity.Win.MultiRow.Template)Template売価1;
+						Mrs売価.Template = Template売価1;
 						Mrs売価.Width = 738;
 						PnlSYCAST.Visible = false;
 						break;
