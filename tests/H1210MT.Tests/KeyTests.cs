@@ -1,4 +1,4 @@
-// Issue 3: function keys, Shift page, panel clicks, product code entry, F2 focus rule.
+// Function keys, Shift page, panel clicks, product code entry, F2 focus rule.
 using System.Linq;
 using System.Windows.Forms;
 using H1210MT;

@@ -1,4 +1,4 @@
-// Issue 5: the rules of sub画面項目セット処理 and sub画面初期化, and the three mended slips; issue 8: top captions.
+// The rules of sub画面項目セット処理 and sub画面初期化, the three mended slips, and the top captions.
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using H1210MT;

@@ -1,4 +1,4 @@
-// Issue 4: supplier 2/3 prices, tax classes and supplier names on leaving a box.
+// Supplier 2/3 prices, tax classes and supplier names on leaving a box.
 using System.Windows.Forms;
 using H1210MT;
 using Xunit;

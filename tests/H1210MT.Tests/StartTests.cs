@@ -1,4 +1,4 @@
-// Issue 2: start, DB unreachable, settings missing, opened by a menu; issue 9: closing with the focus in a look-up box.
+// Start, DB unreachable, settings missing, opened by a menu, closing with the focus in a look-up box.
 using System;
 using System.IO;
 using System.Linq;
