@@ -8,10 +8,8 @@ using GrapeCity.Win.MultiRow;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.IO;
-using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using Oracle.DataAccess.Client;
-using OracleDataReader = Oracle.DataAccess.Client.OracleDataReader;
 
 namespace H1210MT
 {
